@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+
+namespace Part.Droid.Tests
+{
+	[TestClass]
+	public class ResourceTests
+	{
+		[TestMethod]
+		public void FirstUseUpdatesIds()
+		{
+			RuntimeHelpers.RunClassConstructor(typeof(Resource).TypeHandle);
+			RuntimeHelpers.RunClassConstructor(typeof(Resource.Style).TypeHandle);
+			Assert.AreEqual(2, Android.Runtime.ResourceIdManager.Updates);
+		}
+	}
+}
